@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public enum FacebookProfileImageSize
+{
+	large,
+	normal,
+	small,
+	square
+}
