@@ -1,2 +1,5 @@
 	
 public delegate void DataEventHandlerFunction(CEvent e);
+
+public class CEvent {
+}
