@@ -4,17 +4,17 @@ public class Restart : MonoBehaviour {
 
 	public AudioClip ohNo;
 	public GameObject gameOver;
-	private bool count=true;
+	private bool canGameOver=true;
 
 	public void buttonRestart(){
 		Application.LoadLevel(1);
 	}
 
 	public void buttonGameOver(){
-		if(count){
+		if(canGameOver){
 			AudioSource.PlayClipAtPoint(ohNo,transform.position);
 			Invoke("DelayTimeGameOver",1.7F);
-			count=false;
+			canGameOver=false;
 		}
 	}
 	
